@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore;
+using Zalvotia.Ics.Ewc.Clients;
+
+namespace Zalvotia.Ics.Ewc;
+
+public class EwcDbContext : DbContext
+{
+    public EwcDbContext(DbContextOptions<EwcDbContext> options) : base(options)
+    {
+    }
+
+    public DbSet<EwcClient> Clients { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.Ewc.Localization;
+
+public class EwcResource
+{
+}
