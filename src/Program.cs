@@ -20,4 +20,6 @@ using (var scope = app.Services.CreateScope())
 }
 app.UseStaticFiles();
 app.MapRazorPages();
+app.MapGet("/Ewc/Records/Latest", (string deviceNo, EwcDbContext db) => db.Records
+    .Where(r => r.DeviceNo == deviceNo).OrderByDescending(r => r.ClientTime).FirstOrDefaultAsync()).RequireAuthorization();
 app.Run();

@@ -1,4 +1,4 @@
-// Stand-in for ABP's navigation and permissions: a user holds the permissions that Permissions:{user name} lists.
+// Stand-in for ABP's navigation and permissions (the settings' Permissions:{user name}).
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;

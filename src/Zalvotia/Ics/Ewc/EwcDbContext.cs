@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Zalvotia.Ics.Ewc.Clients;
+using Zalvotia.Ics.Ewc.Records;
 
 namespace Zalvotia.Ics.Ewc;
 
@@ -10,4 +11,5 @@ public class EwcDbContext : DbContext
     }
 
     public DbSet<EwcClient> Clients { get; set; }
+    public DbSet<EwcRecord> Records { get; set; }
 }
