@@ -27,12 +27,6 @@ public class EwcAppMenuContributor : IMenuContributor
             groupItem.AddItem(new ApplicationMenuItem("Ewc.Home", l["Menu:Home"], "/Ewc/Home"));
         }
 
-        if (await context.IsGrantedAsync("Ewc.Home"))
-        {
-            context.Menu.AddItem(new ApplicationMenuItem("Ewc.Home", l["Menu:Ewc"], "/Ewc/Home"));
-        }
-
-
 
         // The group is added only when it has a child, so users lacking Ewc.Home see no empty Ewc
         // group.
